@@ -31,7 +31,7 @@ public class LoadingTimer : MonoBehaviour {
     }
 
     public void SlowVolume() {
-        audio.volume=0.3f;
+        Audio.volume=0.3f;
     }
 
     public void Stop() {
